@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.IO;
 using System.Windows.Forms;
 
@@ -67,7 +68,7 @@ namespace Rename2
 			// An empty filter text counts as no filter, so every file is moved.
 			if (cbFilter.Checked && tbFilter.Text != "")
 			{
-				foreach (ListViewItem listViewItem in lvVerzeichnis.Items)
+				foreach (ListViewItem listViewItem in new ArrayList(lvVerzeichnis.Items))
 				{
 					// Plain substring match, case sensitive under the current culture.
 					if (listViewItem.Text.IndexOf(tbFilter.Text) != -1)
@@ -78,7 +79,7 @@ namespace Rename2
 				}
 				return;
 			}
-			foreach (ListViewItem listViewItem2 in lvVerzeichnis.Items)
+			foreach (ListViewItem listViewItem2 in new ArrayList(lvVerzeichnis.Items))
 			{
 				this.lvVerzeichnis.Items.Remove(listViewItem2);
 				this.lvQuelle.Items.Add(listViewItem2);
@@ -89,7 +90,7 @@ namespace Rename2
 		{
 			if (cbFilter.Checked && tbFilter.Text != "")
 			{
-				foreach (ListViewItem listViewItem in lvQuelle.Items)
+				foreach (ListViewItem listViewItem in new ArrayList(lvQuelle.Items))
 				{
 					if (listViewItem.Text.IndexOf(tbFilter.Text) != -1)
 					{
@@ -99,7 +100,7 @@ namespace Rename2
 				}
 				return;
 			}
-			foreach (ListViewItem listViewItem2 in lvQuelle.Items)
+			foreach (ListViewItem listViewItem2 in new ArrayList(lvQuelle.Items))
 			{
 				this.lvQuelle.Items.Remove(listViewItem2);
 				this.lvVerzeichnis.Items.Add(listViewItem2);
@@ -130,7 +131,7 @@ namespace Rename2
 					array2[listViewItem.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem;
 				}
 			}
-			foreach (object obj2 in lvQuelle.Items)
+			foreach (object obj2 in new ArrayList(lvQuelle.Items))
 			{
 				ListViewItem listViewItem = (ListViewItem)obj2;
 				if (listViewItem.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
@@ -138,7 +139,7 @@ namespace Rename2
 					listViewItem.Remove();
 				}
 			}
-			foreach (object obj3 in lvQuelle.Items)
+			foreach (object obj3 in new ArrayList(lvQuelle.Items))
 			{
 				ListViewItem listViewItem2 = (ListViewItem)obj3;
 				if (listViewItem2.Selected)
@@ -217,7 +218,7 @@ namespace Rename2
 					array2[listViewItem2.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem2;
 				}
 			}
-			foreach (object obj2 in lvQuelle.Items)
+			foreach (object obj2 in new ArrayList(lvQuelle.Items))
 			{
 				ListViewItem listViewItem2 = (ListViewItem)obj2;
 				if (listViewItem2.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
@@ -225,7 +226,7 @@ namespace Rename2
 					listViewItem2.Remove();
 				}
 			}
-			foreach (object obj3 in lvQuelle.Items)
+			foreach (object obj3 in new ArrayList(lvQuelle.Items))
 			{
 				ListViewItem listViewItem3 = (ListViewItem)obj3;
 				if (listViewItem3.Selected)

@@ -115,6 +115,54 @@ namespace Rename2.Tests
 		}
 
 		[Fact]
+		public void AlleÜbertragenAndAlleEntfernenMoveTheFilteredFilesOrAll()
+		{
+			Open("urlaub_a.jpg", "urlaub_b.jpg", "urlaub_c.jpg", "bild.png", "notiz.txt");
+			Control<CheckBox>("cbFilter").Checked = true;
+			Control<TextBox>("tbFilter").Text = "urlaub";
+			Press("bAlleÜbertragen");
+			Assert.Equal(new[] { "urlaub_a.jpg", "urlaub_b.jpg", "urlaub_c.jpg" }, Names(List("lvQuelle")).OrderBy(name => name));
+			Assert.Equal(new[] { "bild.png", "notiz.txt" }, Names(List("lvVerzeichnis")).OrderBy(name => name));
+
+			Control<CheckBox>("cbFilter").Checked = false;
+			Press("bAlleÜbertragen");
+			Assert.Equal(5, List("lvQuelle").Items.Count);
+			Assert.Empty(List("lvVerzeichnis").Items);
+
+			Control<CheckBox>("cbFilter").Checked = true;
+			Control<TextBox>("tbFilter").Text = "_";
+			Press("bAlleEntfernen");
+			Assert.Equal(new[] { "bild.png", "notiz.txt" }, Names(List("lvQuelle")).OrderBy(name => name));
+			Assert.Equal(3, List("lvVerzeichnis").Items.Count);
+
+			Control<TextBox>("tbFilter").Text = "";
+			Press("bAlleEntfernen");
+			Assert.Empty(List("lvQuelle").Items);
+			Assert.Equal(5, List("lvVerzeichnis").Items.Count);
+		}
+
+		[Fact]
+		public void NachObenAndNachUntenMoveTheSelectionToTheEnds()
+		{
+			Open("a.txt", "b.txt", "c.txt", "d.txt", "e.txt");
+			Transfer("a.txt", "b.txt", "c.txt", "d.txt", "e.txt");
+			Select(List("lvQuelle"), "d.txt", "e.txt");
+			for (int i = 0; i < 3; i++)
+			{
+				Press("bNachOben");
+			}
+			Assert.Equal(new[] { "d.txt", "e.txt", "a.txt", "b.txt", "c.txt" }, Names(List("lvQuelle")));
+			Assert.False(Control<Button>("bNachOben").Enabled);
+
+			for (int i = 0; i < 3; i++)
+			{
+				Press("bNachUnten");
+			}
+			Assert.Equal(new[] { "a.txt", "b.txt", "c.txt", "d.txt", "e.txt" }, Names(List("lvQuelle")));
+			Assert.False(Control<Button>("bNachUnten").Enabled);
+		}
+
+		[Fact]
 		public void PrefixStartAndSuffixSetThePreviewAndTheLastNumber()
 		{
 			Open("a.txt", "b.txt");
