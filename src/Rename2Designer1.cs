@@ -158,6 +158,7 @@ namespace Rename2
 			bEntfernen.TabIndex = 10;
 			bEntfernen.Text = "< Entfernen";
 			bEntfernen.Click += new global::System.EventHandler(bEntfernen_Click);
+			bNachOben.Enabled = false;
 			bNachOben.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
 			bNachOben.Location = new global::System.Drawing.Point(514, 12);
 			bNachOben.Name = "bNachOben";
@@ -165,6 +166,7 @@ namespace Rename2
 			bNachOben.TabIndex = 11;
 			bNachOben.Text = "nach oben";
 			bNachOben.Click += new global::System.EventHandler(bNachOben_Click);
+			bNachUnten.Enabled = false;
 			bNachUnten.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
 			bNachUnten.Location = new global::System.Drawing.Point(514, 41);
 			bNachUnten.Name = "bNachUnten";

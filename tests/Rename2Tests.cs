@@ -163,6 +163,18 @@ namespace Rename2.Tests
 		}
 
 		[Fact]
+		public void NachObenAndNachUntenAreEnabledOnlyWithASelection()
+		{
+			Assert.False(Control<Button>("bNachOben").Enabled);
+			Assert.False(Control<Button>("bNachUnten").Enabled);
+			Open("a.txt", "b.txt", "c.txt");
+			Transfer("a.txt", "b.txt", "c.txt");
+			Select(List("lvQuelle"), "b.txt");
+			Assert.True(Control<Button>("bNachOben").Enabled);
+			Assert.True(Control<Button>("bNachUnten").Enabled);
+		}
+
+		[Fact]
 		public void PrefixStartAndSuffixSetThePreviewAndTheLastNumber()
 		{
 			Open("a.txt", "b.txt");
