@@ -18,6 +18,8 @@ namespace Rename2
 			{
 				tbVerzeichnis.Text = folderBrowserDialog1.SelectedPath;
 				UpdatelvVerzeichnis(folderBrowserDialog1.SelectedPath);
+				// The preview holds names of the old folder, which must not be renamed in the new one.
+				lvZiel.Items.Clear();
 			}
 			// Runs even when the dialog is cancelled, so the ordered list is always emptied.
 			lvQuelle.Items.Clear();

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -56,6 +57,23 @@ namespace Rename2.Tests
 			Press("bAktualisieren");
 		}
 
+		/// <summary>
+		/// Presses Öffnen and confirms the dialog with OK on the given folder, as a user picks it.
+		/// </summary>
+		private void Öffnen(string path)
+		{
+			((FolderBrowserDialog)form.GetType().GetField("folderBrowserDialog1", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).SelectedPath = path;
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += delegate
+			{
+				timer.Dispose();
+				Form dialog = Application.OpenForms.Cast<Form>().First(open => open != form);
+				dialog.Controls.OfType<Button>().First(button => button.Text == "OK").PerformClick();
+			};
+			timer.Start();
+			Press("bÖffnen");
+		}
+
 		private static string[] Names(ListView list)
 		{
 			return list.Items.Cast<ListViewItem>().Select(item => item.Text).ToArray();
@@ -93,6 +111,25 @@ namespace Rename2.Tests
 			Press("bAktualisieren");
 			Assert.Equal(new[] { "Kann Ordner nicht finden" }, Names(lvVerzeichnis));
 			Assert.False(lvVerzeichnis.Enabled);
+		}
+
+		[Fact]
+		public void ÖffnenListsTheChosenFolderAndDropsThePreviewOfTheOldOne()
+		{
+			Open("a.txt", "b.txt");
+			Transfer("a.txt", "b.txt");
+			Press("bTesten");
+			string other = Path.Combine(folder, "anderer");
+			Directory.CreateDirectory(other);
+			File.WriteAllText(Path.Combine(other, "x.txt"), "x");
+			Öffnen(other);
+			Assert.Equal(other, Control<TextBox>("tbVerzeichnis").Text);
+			Assert.Equal(new[] { "x.txt" }, Names(List("lvVerzeichnis")));
+			Assert.Empty(List("lvQuelle").Items);
+			Assert.Empty(List("lvZiel").Items);
+
+			Press("bUmbenennen");
+			Assert.Equal(new[] { "a.txt", "b.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
 		}
 
 		[Fact]
