@@ -23,6 +23,7 @@ namespace Rename2
 			}
 			// Runs even when the dialog is cancelled, so the ordered list is always emptied.
 			lvQuelle.Items.Clear();
+			lvQuelle_SelectedIndexChanged(sender, e);
 		}
 
 		/// <summary>
@@ -260,6 +261,7 @@ namespace Rename2
 			{
 				UpdatelvVerzeichnis(tbVerzeichnis.Text);
 				lvQuelle.Items.Clear();
+				lvQuelle_SelectedIndexChanged(sender, e);
 			}
 		}
 
@@ -337,6 +339,7 @@ namespace Rename2
 			}
 			// Both lists are cleared and the folder reloaded so the shown names match the disk.
 			lvQuelle.Items.Clear();
+			lvQuelle_SelectedIndexChanged(sender, e);
 			lvZiel.Items.Clear();
 			UpdatelvVerzeichnis(tbVerzeichnis.Text);
 		}

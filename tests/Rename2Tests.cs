@@ -118,6 +118,7 @@ namespace Rename2.Tests
 		{
 			Open("a.txt", "b.txt");
 			Transfer("a.txt", "b.txt");
+			Select(List("lvQuelle"), "b.txt");
 			Press("bTesten");
 			string other = Path.Combine(folder, "anderer");
 			Directory.CreateDirectory(other);
@@ -127,6 +128,7 @@ namespace Rename2.Tests
 			Assert.Equal(new[] { "x.txt" }, Names(List("lvVerzeichnis")));
 			Assert.Empty(List("lvQuelle").Items);
 			Assert.Empty(List("lvZiel").Items);
+			Assert.False(Control<Button>("bNachOben").Enabled);
 
 			Press("bUmbenennen");
 			Assert.Equal(new[] { "a.txt", "b.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
@@ -209,6 +211,11 @@ namespace Rename2.Tests
 			Select(List("lvQuelle"), "b.txt");
 			Assert.True(Control<Button>("bNachOben").Enabled);
 			Assert.True(Control<Button>("bNachUnten").Enabled);
+
+			// Reloading empties the list, which must take the buttons' state with it.
+			Press("bAktualisieren");
+			Assert.False(Control<Button>("bNachOben").Enabled);
+			Assert.False(Control<Button>("bNachUnten").Enabled);
 		}
 
 		[Fact]
@@ -247,8 +254,10 @@ namespace Rename2.Tests
 			Control<TextBox>("tbVorne").Text = "neu";
 			Control<TextBox>("tbHinten").Text = ".txt";
 			Control<NumericUpDown>("nudVon").Value = 9m;
+			Select(List("lvQuelle"), "a.txt");
 			Press("bTesten");
 			Press("bUmbenennen");
+			Assert.False(Control<Button>("bNachOben").Enabled);
 			Assert.Equal(new[] { "b.txt", "neu09.txt", "neu10.txt" }, Directory.GetFiles(folder).Select(Path.GetFileName).OrderBy(name => name));
 			Assert.Equal(3, new FileInfo(Path.Combine(folder, "neu09.txt")).Length);
 			Assert.Equal(1, new FileInfo(Path.Combine(folder, "neu10.txt")).Length);
