@@ -84,8 +84,8 @@ namespace Rename2
 			}
 			foreach (ListViewItem listViewItem2 in new ArrayList(lvVerzeichnis.Items))
 			{
-				this.lvVerzeichnis.Items.Remove(listViewItem2);
-				this.lvQuelle.Items.Add(listViewItem2);
+				lvVerzeichnis.Items.Remove(listViewItem2);
+				lvQuelle.Items.Add(listViewItem2);
 			}
 		}
 
@@ -105,8 +105,8 @@ namespace Rename2
 			}
 			foreach (ListViewItem listViewItem2 in new ArrayList(lvQuelle.Items))
 			{
-				this.lvQuelle.Items.Remove(listViewItem2);
-				this.lvVerzeichnis.Items.Add(listViewItem2);
+				lvQuelle.Items.Remove(listViewItem2);
+				lvVerzeichnis.Items.Add(listViewItem2);
 			}
 		}
 
@@ -126,25 +126,22 @@ namespace Rename2
 			// the button state keeps by disabling it when nothing is selected.
 			ListViewItem[] array2 = new ListViewItem[lvQuelle.Items.Count - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1];
 			lvQuelle.SelectedItems.CopyTo(array, 0);
-			foreach (object obj in lvQuelle.Items)
+			foreach (ListViewItem listViewItem in lvQuelle.Items)
 			{
-				ListViewItem listViewItem = (ListViewItem)obj;
 				if (listViewItem.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
 				{
 					array2[listViewItem.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem;
 				}
 			}
-			foreach (object obj2 in new ArrayList(lvQuelle.Items))
+			foreach (ListViewItem listViewItem in new ArrayList(lvQuelle.Items))
 			{
-				ListViewItem listViewItem = (ListViewItem)obj2;
 				if (listViewItem.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
 				{
 					listViewItem.Remove();
 				}
 			}
-			foreach (object obj3 in new ArrayList(lvQuelle.Items))
+			foreach (ListViewItem listViewItem2 in new ArrayList(lvQuelle.Items))
 			{
-				ListViewItem listViewItem2 = (ListViewItem)obj3;
 				if (listViewItem2.Selected)
 				{
 					listViewItem2.Remove();
@@ -213,25 +210,22 @@ namespace Rename2
 			// This neighbour is re-added before the selection, which moves the block down by one.
 			ListViewItem listViewItem = lvQuelle.Items[lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index + 1];
 			lvQuelle.Items[lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index + 1].Remove();
-			foreach (object obj in lvQuelle.Items)
+			foreach (ListViewItem listViewItem2 in lvQuelle.Items)
 			{
-				ListViewItem listViewItem2 = (ListViewItem)obj;
 				if (listViewItem2.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
 				{
 					array2[listViewItem2.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem2;
 				}
 			}
-			foreach (object obj2 in new ArrayList(lvQuelle.Items))
+			foreach (ListViewItem listViewItem2 in new ArrayList(lvQuelle.Items))
 			{
-				ListViewItem listViewItem2 = (ListViewItem)obj2;
 				if (listViewItem2.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
 				{
 					listViewItem2.Remove();
 				}
 			}
-			foreach (object obj3 in new ArrayList(lvQuelle.Items))
+			foreach (ListViewItem listViewItem3 in new ArrayList(lvQuelle.Items))
 			{
-				ListViewItem listViewItem3 = (ListViewItem)obj3;
 				if (listViewItem3.Selected)
 				{
 					listViewItem3.Remove();
@@ -257,7 +251,7 @@ namespace Rename2
 
 		private void bAktualisieren_Click(object sender, EventArgs e)
 		{
-			if (!(tbVerzeichnis.Text == ""))
+			if (tbVerzeichnis.Text != "")
 			{
 				UpdatelvVerzeichnis(tbVerzeichnis.Text);
 				lvQuelle.Items.Clear();
@@ -273,13 +267,7 @@ namespace Rename2
 			// to 99.
 			if (nudVon.Value.ToString().Length == 1)
 			{
-				lVorschau.Text = string.Concat(new string[]
-				{
-				tbVorne.Text,
-				"0",
-				nudVon.Value.ToString(),
-				tbHinten.Text
-				});
+				lVorschau.Text = tbVorne.Text + "0" + nudVon.Value.ToString() + tbHinten.Text;
 				return;
 			}
 			lVorschau.Text = tbVorne.Text + nudVon.Value.ToString() + tbHinten.Text;
@@ -292,10 +280,9 @@ namespace Rename2
 		private void bTesten_Click(object sender, EventArgs e)
 		{
 			lvZiel.Items.Clear();
-			foreach (object obj in lvQuelle.Items)
+			foreach (ListViewItem listViewItem in lvQuelle.Items)
 			{
-				ListViewItem listViewItem = (ListViewItem)((ListViewItem)obj).Clone();
-				lvZiel.Items.Add(listViewItem);
+				lvZiel.Items.Add((ListViewItem)listViewItem.Clone());
 			}
 			for (int i = 0; i < lvZiel.Items.Count; i++)
 			{
@@ -321,9 +308,8 @@ namespace Rename2
 		/// </summary>
 		private void bUmbenennen_Click(object sender, EventArgs e)
 		{
-			foreach (object obj in lvZiel.Items)
+			foreach (ListViewItem listViewItem in lvZiel.Items)
 			{
-				ListViewItem listViewItem = (ListViewItem)obj;
 				FileInfo fileInfo = new FileInfo(tbVerzeichnis.Text + "\\" + listViewItem.SubItems[1].Text);
 				DirectoryInfo directoryInfo = new DirectoryInfo(tbVerzeichnis.Text);
 				// The new name is used as a search pattern, so wildcard characters in prefix or
@@ -348,13 +334,7 @@ namespace Rename2
 		{
 			if (nudVon.Value.ToString().Length == 1)
 			{
-				lVorschau.Text = string.Concat(new string[]
-				{
-				tbVorne.Text,
-				"0",
-				nudVon.Value.ToString(),
-				tbHinten.Text
-				});
+				lVorschau.Text = tbVorne.Text + "0" + nudVon.Value.ToString() + tbHinten.Text;
 				return;
 			}
 			lVorschau.Text = tbVorne.Text + nudVon.Value.ToString() + tbHinten.Text;
@@ -364,13 +344,7 @@ namespace Rename2
 		{
 			if (nudVon.Value.ToString().Length == 1)
 			{
-				lVorschau.Text = string.Concat(new string[]
-				{
-				tbVorne.Text,
-				"0",
-				nudVon.Value.ToString(),
-				tbHinten.Text
-				});
+				lVorschau.Text = tbVorne.Text + "0" + nudVon.Value.ToString() + tbHinten.Text;
 				return;
 			}
 			lVorschau.Text = tbVorne.Text + nudVon.Value.ToString() + tbHinten.Text;
