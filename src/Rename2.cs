@@ -121,16 +121,16 @@ namespace Rename2
 
 		private void bNachOben_Click(object sender, EventArgs e)
 		{
-			ListViewItem[] array = new ListViewItem[lvQuelle.SelectedItems.Count];
+			ListViewItem[] selectedItems = new ListViewItem[lvQuelle.SelectedItems.Count];
 			// Holds the items below the last selected one; the selection must be non-empty, which
 			// the button state keeps by disabling it when nothing is selected.
-			ListViewItem[] array2 = new ListViewItem[lvQuelle.Items.Count - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1];
-			lvQuelle.SelectedItems.CopyTo(array, 0);
+			ListViewItem[] lowerItems = new ListViewItem[lvQuelle.Items.Count - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1];
+			lvQuelle.SelectedItems.CopyTo(selectedItems, 0);
 			foreach (ListViewItem listViewItem in lvQuelle.Items)
 			{
 				if (listViewItem.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
 				{
-					array2[listViewItem.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem;
+					lowerItems[listViewItem.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem;
 				}
 			}
 			foreach (ListViewItem listViewItem in new ArrayList(lvQuelle.Items))
@@ -150,16 +150,16 @@ namespace Rename2
 			// After removing the tail and the selection, the last remaining item is the one
 			// directly above the selection; re-adding the selection before it moves the block up
 			// by one.
-			ListViewItem listViewItem3 = lvQuelle.Items[lvQuelle.Items.Count - 1];
+			ListViewItem previousItem = lvQuelle.Items[lvQuelle.Items.Count - 1];
 			lvQuelle.Items[lvQuelle.Items.Count - 1].Remove();
-			foreach (ListViewItem value in array)
+			foreach (ListViewItem selectedItem in selectedItems)
 			{
-				lvQuelle.Items.Add(value);
+				lvQuelle.Items.Add(selectedItem);
 			}
-			lvQuelle.Items.Add(listViewItem3);
-			foreach (ListViewItem value2 in array2)
+			lvQuelle.Items.Add(previousItem);
+			foreach (ListViewItem lowerItem in lowerItems)
 			{
-				lvQuelle.Items.Add(value2);
+				lvQuelle.Items.Add(lowerItem);
 			}
 			bNachUnten.Enabled = true;
 			// Order is rebuilt by re-adding, so the moved items keep their selection and index 0
@@ -202,19 +202,19 @@ namespace Rename2
 
 		private void bNachUnten_Click(object sender, EventArgs e)
 		{
-			ListViewItem[] array = new ListViewItem[lvQuelle.SelectedItems.Count];
-			// Two less than the items below the selection, because the item directly below is
-			// taken out first. Example: 6 items, last selected at index 2, gives 3 slots.
-			ListViewItem[] array2 = new ListViewItem[lvQuelle.Items.Count - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 2];
-			lvQuelle.SelectedItems.CopyTo(array, 0);
+			ListViewItem[] selectedItems = new ListViewItem[lvQuelle.SelectedItems.Count];
+			// One less than the items below the selection, because the item directly below is
+			// taken out first. Example: 6 items, last selected at index 2, gives 2 slots.
+			ListViewItem[] lowerItems = new ListViewItem[lvQuelle.Items.Count - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 2];
+			lvQuelle.SelectedItems.CopyTo(selectedItems, 0);
 			// This neighbour is re-added before the selection, which moves the block down by one.
-			ListViewItem listViewItem = lvQuelle.Items[lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index + 1];
+			ListViewItem nextItem = lvQuelle.Items[lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index + 1];
 			lvQuelle.Items[lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index + 1].Remove();
 			foreach (ListViewItem listViewItem2 in lvQuelle.Items)
 			{
 				if (listViewItem2.Index > lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index)
 				{
-					array2[listViewItem2.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem2;
+					lowerItems[listViewItem2.Index - lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index - 1] = listViewItem2;
 				}
 			}
 			foreach (ListViewItem listViewItem2 in new ArrayList(lvQuelle.Items))
@@ -231,14 +231,14 @@ namespace Rename2
 					listViewItem3.Remove();
 				}
 			}
-			lvQuelle.Items.Add(listViewItem);
-			foreach (ListViewItem value in array)
+			lvQuelle.Items.Add(nextItem);
+			foreach (ListViewItem selectedItem in selectedItems)
 			{
-				lvQuelle.Items.Add(value);
+				lvQuelle.Items.Add(selectedItem);
 			}
-			foreach (ListViewItem value2 in array2)
+			foreach (ListViewItem lowerItem in lowerItems)
 			{
-				lvQuelle.Items.Add(value2);
+				lvQuelle.Items.Add(lowerItem);
 			}
 			bNachOben.Enabled = true;
 			if (lvQuelle.SelectedItems[lvQuelle.SelectedItems.Count - 1].Index == lvQuelle.Items.Count - 1)
